@@ -1,0 +1,10 @@
+namespace CommonTypes
+{
+    /// <summary>
+    /// Mobile is the only device type currently defined.
+    /// </summary>
+    public enum ExtractDeviceType :short
+    {
+        Mobile = 1
+    }
+}
