@@ -33,7 +33,6 @@ public class GeoIP : BaseGeoIP
     public void CopyFrom(GeoIP geo)
     {
         base.CopyFrom(geo);
-        // TimeZone is not copied.
         CountryName = geo.CountryName;
         RegionCode = geo.RegionCode;
         City = geo.City;
@@ -42,6 +41,7 @@ public class GeoIP : BaseGeoIP
         Longitude = geo.Longitude;
         MetroCode = geo.MetroCode;
         AreaCode = geo.AreaCode;
+        TimeZone = geo.TimeZone;
     }
 }
 

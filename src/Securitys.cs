@@ -1,4 +1,5 @@
 using CommonTypes;
+using CommonLibs;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -168,12 +169,12 @@ namespace CommonTypes
                 var t = rs.DataType == DataType;
                 if (t)
                 {
-                    if (ObjIds != null)
+                    if (ObjIds != null && ObjIds.Count > 0)
                         t = rs.ObjIds.ContainAll(ObjIds);
                 }
                 if (t)
                 {
-                    if (ObjLIds != null)
+                    if (ObjLIds != null && ObjLIds.Count > 0)
                         t = rs.ObjLIds.ContainAll(ObjLIds);
                 }
                 if (t)
@@ -307,7 +308,7 @@ namespace CommonTypes
             public ChatSignature() { }
             public ChatSignature(int threadId, int? byUserId, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(CommonTypes.SignatureDataType.ChatThread, new List<int> { threadId }, byUserId == null ? null : new List<int> { byUserId.Value }, signatureImportance);
+                Set(CommonTypes.SignatureDataType.Chat, new List<int> { threadId }, byUserId == null ? null : new List<int> { byUserId.Value }, signatureImportance);
             }
 
             public int? ChatId => ObjIds.Count < 1 ? null : ObjIds[0];
@@ -321,7 +322,7 @@ namespace CommonTypes
             public ChatMsgSignature() { }
             public ChatMsgSignature(int msgId, int? byUserId, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.ChatMessage, new List<int> { msgId }, byUserId == null ? null : new List<int> { byUserId.Value }, signatureImportance);
+                Set(SignatureDataType.ChatMsg, new List<int> { msgId }, byUserId == null ? null : new List<int> { byUserId.Value }, signatureImportance);
             }
 
             public int? MsgId => ObjIds.Count < 1 ? null : ObjIds[0];
@@ -334,15 +335,15 @@ namespace CommonTypes
             { }
             public ThumbnailSignature(int id, int? byUserId = null, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.AlbumImage, new List<int> { id }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
+                Set(SignatureDataType.Thumbnail, new List<int> { id }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
             }
             public ThumbnailSignature(long id, int? byUserId = null, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.AlbumImage, new List<long> { id }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
+                Set(SignatureDataType.Thumbnail, new List<long> { id }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
             }
             public ThumbnailSignature(List<int> ids, int? byUserId = null, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.AlbumImage, ids, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
+                Set(SignatureDataType.Thumbnail, ids, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
             }
             public int? Id => ObjIds.Count < 1 ? null : ObjIds[0];
             public long? LId => ObjLIds.Count < 1 ? null : ObjLIds[0];

@@ -1,3 +1,4 @@
+using CommonLibs;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
