@@ -13,16 +13,12 @@ namespace SixLabors.Fonts
 
     public enum HorizontalAlignment
     {
-        Left,
-        Center,
-        Right
+        Left
     }
 
     public enum VerticalAlignment
     {
-        Top,
-        Center,
-        Bottom
+        Top
     }
 
     public class Font

@@ -25,19 +25,28 @@ namespace CommonTypes.Tests
         }
 
         [Fact]
-        public void CheckRefusesAnExpiredSignature()
+        public void CheckRefusesASignaturePastTheDurationOfItsImportance()
         {
-            var duration = Settings.ExpiredInMSecSIGNATURE_HIGH;
+            var high = Settings.ExpiredInMSecSIGNATURE_HIGH;
+            var average = Settings.ExpiredInMSecSIGNATURE_AVERAGE;
+            var low = Settings.ExpiredInMSecSIGNATURE_LOW;
+            bool Accepted(SignatureImportance importance) => new ChatSignature(7, 3, importance).Check(new ChatSignature(7, 3, importance).Get());
             try
             {
                 Settings.ExpiredInMSecSIGNATURE_HIGH = -1000;
-                var text = new ChatSignature(7, 3, SignatureImportance.High).Get();
-
-                Assert.False(new ChatSignature(7, 3, SignatureImportance.High).Check(text));
+                Assert.False(Accepted(SignatureImportance.High));
+                Assert.True(Accepted(SignatureImportance.Average));
+                Settings.ExpiredInMSecSIGNATURE_AVERAGE = -1000;
+                Assert.False(Accepted(SignatureImportance.Average));
+                Assert.True(Accepted(SignatureImportance.Low));
+                Settings.ExpiredInMSecSIGNATURE_LOW = -1000;
+                Assert.False(Accepted(SignatureImportance.Low));
             }
             finally
             {
-                Settings.ExpiredInMSecSIGNATURE_HIGH = duration;
+                Settings.ExpiredInMSecSIGNATURE_HIGH = high;
+                Settings.ExpiredInMSecSIGNATURE_AVERAGE = average;
+                Settings.ExpiredInMSecSIGNATURE_LOW = low;
             }
         }
 
