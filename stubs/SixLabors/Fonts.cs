@@ -52,7 +52,6 @@ namespace SixLabors.Fonts
     public class RendererOptions
     {
         internal readonly Font Font;
-        internal readonly float DpiX;
         internal readonly float DpiY;
 
         public HorizontalAlignment HorizontalAlignment { get; set; }
@@ -68,12 +67,11 @@ namespace SixLabors.Fonts
         public RendererOptions(Font font, float dpiX, float dpiY)
         {
             Font = font;
-            DpiX = dpiX;
             DpiY = dpiY;
         }
 
         /// <summary>
-        /// The font size is in points, so it is scaled from 72 dpi to the options' dpi.
+        /// The font size is in points, so it is scaled from 72 dpi to the options' vertical dpi.
         /// </summary>
         internal SKFont CreateFont()
         {
