@@ -76,11 +76,7 @@ namespace CommonTypes
 
 
         #region ETL
-        /// <summary>
-        /// ETLFile and ETLNodeChange share the code 1103, so they compare equal and a switch cannot
-        /// tell them apart.
-        /// </summary>
-        ETLFile = 1103,
+        ETLFile = 1108,
         ETLNode = 1100,
         CreateETLNode = 1101,
         UpdateUploadProgress=1102,

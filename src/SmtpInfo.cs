@@ -43,8 +43,8 @@ namespace CommonTypes
         public string GetString()
         {
             // Builds "Name=value" pairs joined by commas, e.g.
-            // "AuthDomain=x,AuthAccount=y,...,UseSSL=True"; a comma or "=" inside a value would
-            // break parsing in CopyFrom(string).
+            // "AuthDomain=x,AuthAccount=y,...,UseSSL=True"; a comma inside a value would break
+            // parsing in CopyFrom(string).
             return string.Format(@"{1}={2}{0}{3}={4}{0}{5}={6}{0}{7}={8}{0}{9}={10}{0}{11}={12}",
                 ",",
                 SysLibs.GetName(new { AuthDomain }), AuthDomain, SysLibs.GetName(new { AuthAccount }), AuthAccount,
@@ -66,9 +66,8 @@ namespace CommonTypes
             SmtpInfo info = new SmtpInfo();
             for (int i = 0; i < v.Length; i++)
             {
-                // Only the first "=" separates name from value; anything after a second "=" is
-                // lost because only fld[1] is read.
-                string[] fld = v[i].Split(new string[] { "=" }, StringSplitOptions.None);
+                // Only the first "=" separates name from value; any later "=" stays in the value.
+                string[] fld = v[i].Split(new string[] { "=" }, 2, StringSplitOptions.None);
                 if (fld.Length < 2)
                 {
                     // Parsing fills a scratch object and returns early on error, so this instance

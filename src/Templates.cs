@@ -107,9 +107,9 @@ namespace CommonTypes
                         var strValue = string.IsNullOrWhiteSpace(item.Value) ? "" : item.Value;
                         // Key is used as a regex pattern, not literal text, so metacharacters in
                         // it carry regex meaning; e.g. "{content}" matches as literal braces only
-                        // because "{c" is not a valid quantifier. Value is a replacement string,
-                        // so "$" sequences in it are read as group references.
-                        templateText = Regex.Replace(templateText, item.Key, strValue, RegexOptions.IgnoreCase);
+                        // because "{c" is not a valid quantifier. "$" in the value is doubled so
+                        // it is inserted as written, not read as a group reference.
+                        templateText = Regex.Replace(templateText, item.Key, strValue.Replace("$", "$$"), RegexOptions.IgnoreCase);
                     }
                 }
                 return templateText;

@@ -145,11 +145,11 @@ public enum UserFunction
     ViewChart = 802,
 
     [Description("Load Notification")]
-    LoadNotification = 1001,
+    LoadNotification = 1005,
     [Description("Create Notification")]
     CreateNotification = 1002,
     [Description("Schedule Notification")]
-    ScheduleNotification = 1003,
+    ScheduleNotification = 1006,
     [Description("Delete Notification")]
     DeleteNotification = 1004,
 

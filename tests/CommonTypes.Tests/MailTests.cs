@@ -15,6 +15,9 @@ namespace CommonTypes.Tests
             Assert.Equal("smtp.mailgun.org", info.Server);
             Assert.Equal(587, info.Port);
             Assert.True(info.UseSSL);
+
+            Assert.True(info.CopyFrom(new SmtpInfo("d", "a", "p=q==", "mail.test", 25, false).GetString()));
+            Assert.Equal("p=q==", info.AuthPassword);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 using static CommonTypes.Securitys;
 
@@ -81,6 +82,15 @@ namespace CommonTypes.Tests
             Assert.False(new Token().IsExpired());
             Assert.True(new Token { ExpiredOn = DateTime.UtcNow.AddMinutes(-1) }.IsExpired());
             Assert.False(new Token { ExpiredOn = DateTime.UtcNow.AddMinutes(1) }.IsExpired());
+        }
+
+        [Fact]
+        public void EveryEnumMemberHasItsOwnValue()
+        {
+            foreach (var type in Array.FindAll(typeof(UserFunction).Assembly.GetTypes(), t => t.IsEnum))
+            {
+                Assert.True(Enum.GetNames(type).Length == Enum.GetValues(type).Cast<object>().Distinct().Count(), type.Name);
+            }
         }
     }
 }
