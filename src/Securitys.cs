@@ -110,11 +110,11 @@ namespace CommonTypes
                 DataType = dataType;
                 UserIds.Clear();
                 ObjIds.Clear();
-                Type = (importance);
+                Type = importance;
                 if (userIds != null && userIds.Count > 0)
                 {
                     UserIds.AddRange(userIds);
-                    Type = (importance);
+                    Type = importance;
                 }
                 else
                 {
@@ -133,11 +133,11 @@ namespace CommonTypes
                 UserIds.Clear();
                 ObjIds.Clear();
                 ObjLIds.Clear();
-                Type = (importance);
+                Type = importance;
                 if (userIds != null && userIds.Count > 0)
                 {
                     UserIds.AddRange(userIds);
-                    Type = (importance);
+                    Type = importance;
                 }
                 else
                 {
@@ -163,7 +163,7 @@ namespace CommonTypes
                     return false;
                 }
                 // 0:无需签名
-                if (Type == (SignatureImportance.None))
+                if (Type == SignatureImportance.None)
                     return true;
                 // 其他需要验证签名
                 var t = rs.DataType == DataType;
@@ -194,16 +194,16 @@ namespace CommonTypes
                 else if (DataType == null || ObjIds == null || UserIds == null)
                     return null;
 
-                var expireTime = SysLibs.GetExpirationTime(this.Type);
+                var expireTime = SysLibs.GetExpirationTime(Type);
 
-                return Security.SafeEncrypt($"{(short)Type},{(short)(int)DataType},{ObjIds.ToString()},{ObjLIds.ToString()},{UserIds.ToString()},{(Type == SignatureImportance.None ? "a" : Transform.Date2Str(expireTime))}");
+                return Security.SafeEncrypt($"{(short)Type},{(short)DataType},{ObjIds.ToString()},{ObjLIds.ToString()},{UserIds.ToString()},{(Type == SignatureImportance.None ? "a" : Transform.Date2Str(expireTime))}");
             }
 
             public bool Load(string authSignature)
             {
                 try
                 {
-                    var strs = (Security.SafeDeEncrypt(authSignature)).Split(new string[] { "," }, StringSplitOptions.None);
+                    var strs = Security.SafeDeEncrypt(authSignature).Split(new string[] { "," }, StringSplitOptions.None);
                     if (strs.Length < 5)
                         return false;
 
@@ -245,12 +245,12 @@ namespace CommonTypes
             public UserSignature() { }
             public UserSignature(int userId, int? byUserId = null, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.User, new List<int> { userId }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance); ;
+                Set(SignatureDataType.User, new List<int> { userId }, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
             }
 
             public UserSignature(List<int> userIds, int? byUserId = null, SignatureImportance signatureImportance = SignatureImportance.Low)
             {
-                Set(SignatureDataType.User, userIds, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance); ;
+                Set(SignatureDataType.User, userIds, byUserId == null ? null : new List<int> { byUserId.Value }, importance: signatureImportance);
             }
 
             public int? UserId => ObjIds.Count < 1 ? null : ObjIds[0];
