@@ -28,7 +28,7 @@ namespace CommonTypes
                 // strings travel as "\0" to stay distinct from empty. Any failure returns null.
                 return Security.SafeEncrypt(string.Format(@"{0}{1}{2}{1}{3}{1}{4}{1}{5}{1}{6}{1}{7}{1}{8}{1}{9}", Id, '\t', UserId, Type, Identity == null ? "\0" : Identity, Country == null ? "\0" : Country, Tag1 == null ? "\0" : Tag1, Tag2 == null ? "\0" : Tag2, ExpireDate, SysLibs.Random()));
             }
-            catch (Exception e) { return null; }
+            catch (Exception) { return null; }
         }
 
         public bool Set(string str)
@@ -109,7 +109,7 @@ namespace CommonTypes
 
                 return true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return false;
             }

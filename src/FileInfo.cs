@@ -95,15 +95,15 @@ namespace CommonTypes
             {
                 // The hash is taken from FileName, so the same name always lands in the same
                 // subfolders.
-                var uuid = CommonLibs.Hash.MakeHash(FileName);
+                var hash = CommonLibs.Hash.MakeHash(FileName);
                 // Uses up to three levels of 3 characters each. For example, a hash "abcdefgh"
                 // gives abc/def/gh, and a 6-character hash stops after two levels.
                 for (var ii = 0; ii < 3; ii++)
                 {
-                    var p = uuid.Length - ii * 3;
+                    var p = hash.Length - ii * 3;
                     if (p <= 0) break;
 
-                    var s = uuid.Substring(ii * 3, Math.Min(p, 3));
+                    var s = hash.Substring(ii * 3, Math.Min(p, 3));
                     filePath = FileSystem.Combine(filePath, s);
                 }
             }

@@ -19,8 +19,7 @@ namespace CommonTypes
 
 		public static string GetTempFolderPath()
 		{
-			var tempFolder = GetRootFolderPath();
-			return Combine(tempFolder, FolderTypes.Temp.ToString());
+			return Combine(GetRootFolderPath(), FolderTypes.Temp.ToString());
 		}
 
 		/// <summary>
@@ -64,8 +63,7 @@ namespace CommonTypes
 
 		public static long FileSize(string fileName)
 		{
-			var fi = new System.IO.FileInfo(fileName);
-			return fi.Length;
+			return new System.IO.FileInfo(fileName).Length;
 		}
 
 		//file

@@ -235,14 +235,14 @@ public class LongLat
     public bool IsNull()
     {
         // True when either coordinate is missing.
-        return (!Latitude.HasValue || !Longitude.HasValue);
+        return !Latitude.HasValue || !Longitude.HasValue;
     }
 
     public bool IsNullOrZero()
     {
         // A zero on either axis also counts as unset, so points on the equator or prime meridian
         // are treated as missing.
-        return (!Latitude.HasValue || !Longitude.HasValue || Latitude.Value == 0 || Longitude.Value == 0);
+        return !Latitude.HasValue || !Longitude.HasValue || Latitude.Value == 0 || Longitude.Value == 0;
     }
 
     public void SetNull()

@@ -41,14 +41,14 @@ namespace CommonTypes
                     {
                         WrapTextWidth = iPath.Length
                     };
-                var glyphs = (TextBuilder.GenerateGlyphs(text, iPath, new RendererOptions(font, textGraphicsOptions.DpiX, textGraphicsOptions.DpiY)
+                var glyphs = TextBuilder.GenerateGlyphs(text, iPath, new RendererOptions(font, textGraphicsOptions.DpiX, textGraphicsOptions.DpiY)
                     {
                         HorizontalAlignment = textGraphicsOptions.HorizontalAlignment,
                         TabWidth = textGraphicsOptions.TabWidth,
                         VerticalAlignment = textGraphicsOptions.VerticalAlignment,
                         WrappingWidth = textGraphicsOptions.WrapTextWidth,
                         ApplyKerning = textGraphicsOptions.ApplyKerning
-                    }));
+                    });
                 var colorsArr = new String[] {
                     "#900C3E",
  					"#F87060",
@@ -69,11 +69,10 @@ namespace CommonTypes
                 image.Mutate(ctx => ctx
                                 .Fill(color)
                                 .Fill(textGraphicsOptions, Color.White, glyphs));
-                //return
-                using (var ms2 = new System.IO.MemoryStream())
+                using (var ms = new System.IO.MemoryStream())
                 {
-                    image.Save(ms2, PngFormat.Instance);
-                    return ms2.ToArray();
+                    image.Save(ms, PngFormat.Instance);
+                    return ms.ToArray();
                 }
             }
         }

@@ -660,7 +660,7 @@ namespace CommonTypes {
         /// <summary>
         /// 60 * 60 * 24 = 86400 seconds.
         /// </summary>
-        public static int CacheInSeconds { get; set; } = (60 * 60 * 24); // Seconds in a day
+        public static int CacheInSeconds { get; set; } = 60 * 60 * 24; // Seconds in a day
        
        #endregion
 

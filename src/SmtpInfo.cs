@@ -75,23 +75,23 @@ namespace CommonTypes
                     return false;
                 }
 
-                if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { AuthDomain }).Trim().ToLower()))
+                if (fld[0].Trim().ToLower() == SysLibs.GetName(new { AuthDomain }).Trim().ToLower())
                 {
                     info.AuthDomain = fld[1];
                 }
-                else if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { AuthAccount }).Trim().ToLower()))
+                else if (fld[0].Trim().ToLower() == SysLibs.GetName(new { AuthAccount }).Trim().ToLower())
                 {
                     info.AuthAccount = fld[1];
                 }
-                else if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { AuthPassword }).Trim().ToLower()))
+                else if (fld[0].Trim().ToLower() == SysLibs.GetName(new { AuthPassword }).Trim().ToLower())
                 {
                     info.AuthPassword = fld[1];
                 }
-                else if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { Server }).Trim().ToLower()))
+                else if (fld[0].Trim().ToLower() == SysLibs.GetName(new { Server }).Trim().ToLower())
                 {
                     info.Server = fld[1];
                 }
-                else if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { Port }).Trim().ToLower()))
+                else if (fld[0].Trim().ToLower() == SysLibs.GetName(new { Port }).Trim().ToLower())
                 {
                     int value = 0;
                     if (!int.TryParse(fld[1], out value))
@@ -101,7 +101,7 @@ namespace CommonTypes
 
                     info.Port = value;
                 }
-                else if (fld[0].Trim().ToLower() == (SysLibs.GetName(new { UseSSL }).Trim().ToLower()))
+                else if (fld[0].Trim().ToLower() == SysLibs.GetName(new { UseSSL }).Trim().ToLower())
                 {
                     // Only the exact text "True" enables SSL; any other value, including "true",
                     // disables it.

@@ -130,7 +130,7 @@ namespace CommonTypes
 
             public override void Init()
             {
-                myTemplateFile = $"mailContent.html";
+                myTemplateFile = "mailContent.html";
             }
         }
     }
